@@ -13,6 +13,18 @@ namespace mivoTec
 	[Activity(Theme="@style/Theme.NoTitle")]
 	public class Email : Activity
 	{
+		/// <summary>
+		/// The form that opened this screen, in the numbering of getSubject and getRecipient.
+		/// </summary>
+		public enum EmailMenu
+		{
+			btMecanique = 0,
+			btBodyShop = 1,
+			btTarif = 2,
+			btCar = 3,
+			btSpare = 4,
+			btAccessories = 5
+		}
 		
 		protected override void OnCreate (Bundle bundle)
 		{

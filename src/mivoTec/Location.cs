@@ -11,6 +11,8 @@ namespace mivoTec
     [Activity( Theme = "@style/Theme.NoTitle", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait)]
     public class Location : Activity
     {
+        public const int Aix = 2;
+
         protected override void OnCreate(Bundle bundle)
         {
             base.OnCreate(bundle);

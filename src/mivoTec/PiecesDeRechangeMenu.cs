@@ -68,7 +68,7 @@ namespace mivoTec
 				SubHeading = "",
 			});
 
-			listView.Adapter = new PiecesDeRechangeMenuAdapter (this, Items);
+			listView.Adapter = new NewCarMenuAdapter (this, Items);
 
 			// Wire up our ListView.ItemClick event:
 			listView.ItemClick += OnListItemClick;

@@ -36,7 +36,7 @@ namespace mivoTec
 			Items.Add(new NewCarMenuItem() { Id = 3, Heading = Resources.GetString(Resource.String.newCar_option4), SubHeading="" });
 			Items.Add(new NewCarMenuItem() { Id = 4, Heading = Resources.GetString(Resource.String.newCar_option5), SubHeading="" });
             
-			listView.Adapter = new UsedCarsMenuAdapter (this, Items); 
+			listView.Adapter = new NewCarMenuAdapter (this, Items); 
 			
 			// Clicks are handled by position, not by the item Id.
 			listView.ItemClick += new EventHandler<AdapterView.ItemClickEventArgs> (OnListItemClick); 

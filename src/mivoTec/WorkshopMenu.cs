@@ -73,7 +73,7 @@ namespace mivoTec
 				SubHeading = "",
 			});
 
-			listView.Adapter = new WorkshopMenuAdapter (this, Items);
+			listView.Adapter = new NewCarMenuAdapter (this, Items);
 
 			// Wire up our ListView.ItemClick event:
 			listView.ItemClick += OnListItemClick;

@@ -63,7 +63,7 @@ namespace mivoTec
 				SubHeading = "",
 			});
 
-			listView.Adapter = new ZentemexEnterpriseAdapter (this, Items);
+			listView.Adapter = new NewCarMenuAdapter (this, Items);
 
 			// Wire up our ListView.ItemClick event:
 			listView.ItemClick += OnListItemClick;

@@ -171,6 +171,10 @@ namespace tempuri.org {
         /// <remarks/>
         [System.Runtime.Serialization.EnumMemberAttribute]
         SaleOfParts = 2,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute]
+        All = 3,
     }
     
     /// <remarks/>

@@ -7,6 +7,21 @@ using System.Runtime.Serialization;
 namespace tempuri.org
 {
     [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "BaseEntityDC", Namespace = "http://tempuri.org/")]
+    [DebuggerStepThrough]
+    public class BaseEntityDC
+    {
+        private int? EntityIdField;
+
+        [DataMember]
+        public int? EntityId
+        {
+            get { return EntityIdField; }
+            set { EntityIdField = value; }
+        }
+    }
+
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
     [DataContract(Name = "BodyDC", Namespace = "http://tempuri.org/")]
     [DebuggerStepThrough]
     public class BodyDC : BaseEntityDC
@@ -82,6 +97,165 @@ namespace tempuri.org
         {
             get { return WidthField; }
             set { WidthField = value; }
+        }
+    }
+
+    [GeneratedCode("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContract(Name = "CarDC", Namespace = "http://tempuri.org/")]
+    [DebuggerStepThrough]
+    public class CarDC : BaseEntityDC
+    {
+        private BodyDC BodyField;
+        private ColorDC ColorExteriorField;
+        private ColorDC ColorInteriorField;
+        private ConsumptionDC ConsumptionField;
+        private string DescriptionField;
+        private decimal? DiscountField;
+        private string EmissionsField;
+        private EngineDC EngineField;
+        private string FuelField;
+        private List<ImageDC> ImagesField;
+        private int? KilometerField;
+        private ModelDC ModelField;
+        private decimal? PriceField;
+        private DateTime? RegistrationDateField;
+        private byte[] ThumbnailField;
+        private string TransmissionField;
+        private string VersionField;
+        private string WarrantyField;
+        private int? YearField;
+
+        [DataMember]
+        public BodyDC Body
+        {
+            get { return BodyField; }
+            set { BodyField = value; }
+        }
+
+        [DataMember]
+        public ColorDC ColorExterior
+        {
+            get { return ColorExteriorField; }
+            set { ColorExteriorField = value; }
+        }
+
+        [DataMember]
+        public ColorDC ColorInterior
+        {
+            get { return ColorInteriorField; }
+            set { ColorInteriorField = value; }
+        }
+
+        [DataMember]
+        public ConsumptionDC Consumption
+        {
+            get { return ConsumptionField; }
+            set { ConsumptionField = value; }
+        }
+
+        [DataMember]
+        public string Description
+        {
+            get { return DescriptionField; }
+            set { DescriptionField = value; }
+        }
+
+        [DataMember]
+        public decimal? Discount
+        {
+            get { return DiscountField; }
+            set { DiscountField = value; }
+        }
+
+        [DataMember]
+        public string Emissions
+        {
+            get { return EmissionsField; }
+            set { EmissionsField = value; }
+        }
+
+        [DataMember]
+        public EngineDC Engine
+        {
+            get { return EngineField; }
+            set { EngineField = value; }
+        }
+
+        [DataMember]
+        public string Fuel
+        {
+            get { return FuelField; }
+            set { FuelField = value; }
+        }
+
+        [DataMember]
+        public List<ImageDC> Images
+        {
+            get { return ImagesField; }
+            set { ImagesField = value; }
+        }
+
+        [DataMember]
+        public int? Kilometer
+        {
+            get { return KilometerField; }
+            set { KilometerField = value; }
+        }
+
+        [DataMember]
+        public ModelDC Model
+        {
+            get { return ModelField; }
+            set { ModelField = value; }
+        }
+
+        [DataMember]
+        public decimal? Price
+        {
+            get { return PriceField; }
+            set { PriceField = value; }
+        }
+
+        [DataMember]
+        public DateTime? RegistrationDate
+        {
+            get { return RegistrationDateField; }
+            set { RegistrationDateField = value; }
+        }
+
+        [DataMember]
+        public byte[] Thumbnail
+        {
+            get { return ThumbnailField; }
+            set { ThumbnailField = value; }
+        }
+
+        [DataMember]
+        public string Transmission
+        {
+            get { return TransmissionField; }
+            set { TransmissionField = value; }
+        }
+
+        [DataMember]
+        public string Version
+        {
+            get { return VersionField; }
+            set { VersionField = value; }
+        }
+
+        [DataMember]
+        public string Warranty
+        {
+            get { return WarrantyField; }
+            set { WarrantyField = value; }
+        }
+
+        [DataMember]
+        public int? Year
+        {
+            get { return YearField; }
+            set { YearField = value; }
         }
     }
 

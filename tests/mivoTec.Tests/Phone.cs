@@ -14,5 +14,13 @@ namespace mivoTec.Tests
         {
             return new Device(AppDomain.CurrentDomain.BaseDirectory, TextWriter.Null) { Timeout = TimeSpan.FromSeconds(30) };
         }
+
+        /// <summary>A device showing the app's activity, started as the device's start command does.</summary>
+        public static Device Open(string activity, params string[] extras)
+        {
+            var device = Boot();
+            Assert.Contains("screen: mivoTec." + activity, device.Execute("start mivoTec." + activity + " " + string.Join(" ", extras)));
+            return device;
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using AndroidDevice;
 using Xunit;
 
@@ -10,9 +11,19 @@ namespace mivoTec.Tests
     /// <summary>The stand-in device with the app of this folder, as the launcher runs it.</summary>
     static class Phone
     {
-        public static Device Boot()
+        const int Port = 8741;
+        static SyraFen.Server server;
+
+        /// <summary>A device whose hosts map sends the app's service hosts to the dealer's servers stand-in,
+        /// or, with servers: false, to a local port where nothing answers.</summary>
+        public static Device Boot(bool servers = true)
         {
-            return new Device(AppDomain.CurrentDomain.BaseDirectory, TextWriter.Null) { Timeout = TimeSpan.FromSeconds(30) };
+            if (server == null)
+                server = new SyraFen.Server(Port, TextWriter.Null);
+            var target = "127.0.0.1:" + (servers ? Port : 9);
+            var hosts = new[] { "service.dealer.example", "service.example", "catalogservice.example",
+                "service.dealer-app.example", "registration.dealerapp.example" }.ToDictionary(h => h, h => target);
+            return new Device(AppDomain.CurrentDomain.BaseDirectory, TextWriter.Null, hosts: hosts) { Timeout = TimeSpan.FromSeconds(30) };
         }
 
         /// <summary>A device showing the app's activity, started as the device's start command does.</summary>

@@ -393,10 +393,14 @@ namespace AndroidDevice
                 return;
             }
             var message = new Intent(GcmReceive).AddCategory(PackageName);
-            foreach (var pair in pairs)
+            string key = null;
+            foreach (var word in pairs)
             {
-                var eq = pair.IndexOf('=');
-                message.PutExtra(eq < 0 ? pair : pair.Substring(0, eq), eq < 0 ? "" : pair.Substring(eq + 1));
+                var eq = word.IndexOf('=');
+                if (eq < 0 && key != null)
+                    message.PutExtra(key, message.GetStringExtra(key) + " " + word);
+                else if (eq > 0)
+                    message.PutExtra(key = word.Substring(0, eq), word.Substring(eq + 1));
             }
             SendBroadcast(message);
         }

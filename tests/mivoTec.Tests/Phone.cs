@@ -14,6 +14,9 @@ namespace mivoTec.Tests
         const int Port = 8741;
         static SyraFen.Server server;
 
+        /// <summary>The dealer's servers stand-in that the devices reach.</summary>
+        public static SyraFen.Server Servers { get { return server; } }
+
         /// <summary>A device whose hosts map sends the app's service hosts to the dealer's servers stand-in,
         /// or, with servers: false, to a local port where nothing answers.</summary>
         public static Device Boot(bool servers = true)

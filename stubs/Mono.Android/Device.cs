@@ -291,29 +291,46 @@ namespace AndroidDevice
         /// <summary>Runs one command line and returns what was printed, the screen last.</summary>
         public string Execute(string command)
         {
-            var words = command.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            var words = command.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
             var verb = words.Length == 0 ? "screen" : words[0];
-            var rest = words.Skip(1).ToArray();
+            var id = words.Length > 1 ? words[1] : null;
+            var rest = words.Length > 2 ? words[2] : "";
             return Run(() =>
             {
+                int n;
                 switch (verb)
                 {
                     case "screen": break;
-                    case "tap": OnUi(() => View(rest[0]).PerformClick()); break;
+                    case "tap": OnUi(() => View<View>(id).PerformClick()); break;
                     case "item":
-                    case "select": OnUi(() => ((AdapterView)View(rest[0])).PerformItemClick(int.Parse(rest[1]))); break;
-                    case "type":
-                        var text = command.Trim().Substring(command.Trim().IndexOf(rest[0]) + rest[0].Length).Trim();
-                        OnUi(() => ((TextView)View(rest[0])).Text = text);
+                    case "select":
+                        if (!int.TryParse(rest, out n))
+                            goto default;
+                        OnUi(() =>
+                        {
+                            var list = View<AdapterView>(id);
+                            if (list.Adapter == null || n < 0 || n >= list.Adapter.Count)
+                                throw new CommandException("no row " + n + " in " + id);
+                            list.PerformItemClick(n);
+                        });
                         break;
-                    case "tab": OnUi(() => View<TabHost>().Show(rest[0])); break;
+                    case "type": OnUi(() => View<TextView>(id).Text = rest); break;
+                    case "tab":
+                        OnUi(() =>
+                        {
+                            var host = ScreenViews().OfType<TabHost>().FirstOrDefault();
+                            if (host == null || !host.Tabs.Any(t => t.Tag == id))
+                                throw new CommandException("no tab " + id + " on this screen");
+                            host.Show(id);
+                        });
+                        break;
                     case "ok": OnUi(PressOk); break;
                     case "back": OnUi(Back); break;
-                    case "network": Online = rest[0] == "on"; break;
-                    case "push": Push(rest); break;
+                    case "network": Online = id == "on"; break;
+                    case "push": Push(words.Skip(1).SelectMany(w => w.Split(' ')).ToArray()); break;
                     case "notification": TapNotification(); break;
-                    case "start": Start(rest); break;
-                    default: Print("unknown command: " + command); break;
+                    case "start": Start(words.Skip(1).SelectMany(w => w.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)).ToArray()); break;
+                    default: Print("unknown command: " + command + " (see the README)"); break;
                 }
             });
         }
@@ -321,7 +338,8 @@ namespace AndroidDevice
         string Run(Action action)
         {
             lock (transcript) transcript.Clear();
-            action();
+            try { action(); }
+            catch (Exception e) { Print("bad command (" + e.Message + "), see the README"); }
             WaitIdle();
             PrintScreen();
             lock (transcript) return transcript.ToString();
@@ -348,19 +366,11 @@ namespace AndroidDevice
             return top == null || top.ContentView == null ? Enumerable.Empty<View>() : top.ContentView.All();
         }
 
-        View View(string idName)
+        T View<T>(string idName) where T : View
         {
-            var view = ScreenViews().FirstOrDefault(v => v.IdName == idName);
+            var view = ScreenViews().FirstOrDefault(v => v.IdName != null && v.IdName == idName) as T;
             if (view == null)
-                throw new CommandException("no view " + idName + " on this screen");
-            return view;
-        }
-
-        T View<T>() where T : View
-        {
-            var view = ScreenViews().OfType<T>().FirstOrDefault();
-            if (view == null)
-                throw new CommandException("no " + typeof(T).Name + " on this screen");
+                throw new CommandException("no " + typeof(T).Name + " " + idName + " on this screen");
             return view;
         }
 

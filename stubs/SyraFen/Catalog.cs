@@ -88,7 +88,7 @@ namespace SyraFen
         IEnumerable<XElement> Cars(CarStatusEnumDC status) { return Rows("car", "status", status); }
 
         /// <summary>The price bands of the search: under 10000, 10000-15000, 15000-20000, over 20000.</summary>
-        public static bool InBand(decimal price, PriceValueEnumDC? band)
+        static bool InBand(decimal price, PriceValueEnumDC? band)
         {
             switch (band)
             {

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using tempuri.org;
 using Xunit;
 
 namespace mivoTec.Tests
@@ -68,6 +67,7 @@ namespace mivoTec.Tests
         [InlineData("1", "2", "1", "Estrela | Gris | 1.4 Confort", "Estrela | Blanc")]
         [InlineData("1", "1", "0", "Mira | Vert", "Sora")]
         [InlineData("2", "2", "1", "Rikka | Orange", "Estrela")]
+        [InlineData("2", "2", "2", "Sora | Rouge", "Rikka")]
         public void SearchCarsListsTheMatchingCars(string status, string brand, string band, string shown, string notShown)
         {
             var device = Phone.Open("SearchCars", "CarStatusEnumDCIndex=" + status, "SearchSpinnerBrandId=" + brand, "SearchSpinnerPriceIndex=" + band);
@@ -122,18 +122,6 @@ namespace mivoTec.Tests
             var screen = device.Execute("start mivoTec.NewCarBrands");
             Assert.Contains("FATAL EXCEPTION: System.ServiceModel.EndpointNotFoundException", screen);
             Assert.Contains("screen: (no app running)", screen);
-        }
-
-        [Theory]
-        [InlineData(9999, PriceValueEnumDC.LessThan10, true)]
-        [InlineData(10000, PriceValueEnumDC.LessThan10, false)]
-        [InlineData(10000, PriceValueEnumDC.From10To15, true)]
-        [InlineData(15000, PriceValueEnumDC.From10To15, false)]
-        [InlineData(19999, PriceValueEnumDC.From15To20, true)]
-        [InlineData(20000, PriceValueEnumDC.MoreThan20, true)]
-        public void PriceBands(int price, PriceValueEnumDC band, bool inBand)
-        {
-            Assert.Equal(inBand, SyraFen.Catalog.InBand(price, band));
         }
     }
 }

@@ -12,7 +12,6 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public class ActivityAttribute : Attribute
     {
-        public string Label { get; set; }
         public string Theme { get; set; }
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }

@@ -251,11 +251,7 @@ namespace Android.Widget
 
         public Java.Lang.Object SelectedItem { get { return Adapter == null ? null : Adapter.GetItem(SelectedItemPosition); } }
 
-        internal override void PerformItemClick(int position)
-        {
-            Row(position);
-            SelectedItemPosition = position;
-        }
+        internal override void PerformItemClick(int position) { SelectedItemPosition = position; }
 
         internal override string ScreenText() { return "selected " + SelectedItemPosition; }
     }

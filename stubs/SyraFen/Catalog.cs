@@ -69,14 +69,17 @@ namespace SyraFen
             return data.Elements(kind).Where(e => link == null || (string)e.Attribute(link) == value.ToString());
         }
 
+        XElement ModelRow(string id) { return Rows("model", "EntityId", id).Single(); }
+
         ModelDC Model(string id)
         {
-            var model = Map<ModelDC>(Rows("model", "EntityId", id).Single());
-            model.BrandName = (string)Rows("brand", "EntityId", (string)Rows("model", "EntityId", id).Single().Attribute("brand")).Single().Attribute("BrandName");
+            var row = ModelRow(id);
+            var model = Map<ModelDC>(row);
+            model.BrandName = (string)Rows("brand", "EntityId", (string)row.Attribute("brand")).Single().Attribute("BrandName");
             return model;
         }
 
-        int BrandOf(XElement car) { return (int)Rows("model", "EntityId", (string)car.Attribute("model")).Single().Attribute("brand"); }
+        int BrandOf(XElement car) { return (int)ModelRow((string)car.Attribute("model")).Attribute("brand"); }
 
         CarDC Car(XElement car)
         {

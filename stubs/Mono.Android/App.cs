@@ -123,9 +123,21 @@ namespace Android.App
     {
         internal Intent Intent;
 
+        /// <summary>As on Android, an intent like an earlier one (extras aside) with the same request code
+        /// gets the earlier PendingIntent back, whose extras only UpdateCurrent replaces.</summary>
         public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
         {
-            return new PendingIntent { Intent = intent };
+            var pending = Device.Current.PendingIntents;
+            var key = requestCode + "|" + intent.Component + "|" + intent.Action + "|" + intent.Data;
+            lock (pending)
+            {
+                PendingIntent existing;
+                if (!pending.TryGetValue(key, out existing))
+                    pending[key] = existing = new PendingIntent { Intent = intent };
+                else if (flags.HasFlag(PendingIntentFlags.UpdateCurrent))
+                    existing.Intent = intent;
+                return existing;
+            }
         }
     }
 

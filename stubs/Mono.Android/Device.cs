@@ -70,6 +70,7 @@ namespace AndroidDevice
         public TimeSpan Timeout { get; set; }
         public IDictionary<string, string> Hosts { get; private set; }
         internal ResourceTable Res { get; private set; }
+        internal readonly Dictionary<string, PendingIntent> PendingIntents = new Dictionary<string, PendingIntent>();
 
         static Assembly TryLoad(string file)
         {

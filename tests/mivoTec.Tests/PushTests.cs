@@ -51,13 +51,26 @@ namespace mivoTec.Tests
             Assert.Contains("I/Last Msg: alert=Nouvelle offre", device.Execute("back"));
         }
 
-        [Fact]
-        public void NotificationTextIsWhatStandsBetweenAlertAndSound()
+        [Theory]
+        [InlineData("alert=Hi badge=3 sound=x", "Hi\nbadge=3\n")]
+        [InlineData("alert=Hi badge=3", "Hi\nbadge=3\n")]
+        [InlineData("badge=3 sound=x", "badge=3\n")]
+        public void NotificationTextIsWhatStandsBetweenAlertAndSound(string message, string text)
         {
             var device = Phone.Boot();
             device.Execute("start mivoTec.Enter");
-            var screen = device.Execute("push alert=Hi badge=3 sound=x").Replace("\r", "");
-            Assert.Contains("notification: mivoTec: Hi\nbadge=3\n", screen);
+            var screen = device.Execute("push " + message).Replace("\r", "");
+            Assert.Contains("notification: mivoTec: " + text, screen);
+        }
+
+        [Fact]
+        public void NotificationOpensWithTheNewestMessage()
+        {
+            var device = Phone.Boot();
+            device.Execute("start mivoTec.Enter");
+            device.Execute("push alert=Un sound=x");
+            device.Execute("push alert=Deux sound=x");
+            Assert.Contains("dialog: Deux", device.Execute("notification"));
         }
 
         [Fact]

@@ -54,7 +54,8 @@ namespace PushSharp.ClientSample.MonoForAndroid
 					"&devicename=" + Uri.EscapeDataString(DeviceName ?? "") + 
 					"&SystemType=" + 1 +
 					"&SystemVersion=" + Uri.EscapeDataString(SystemVersion ?? "") ;
-			HttpGet(Url, "", "");
+			if (HttpGet(Url, "", "") == null)
+				Log.Error(PushHandlerBroadcastReceiver.TAG, "Registration not reported: " + registrationId);
 		}
 		
 	    /// <summary>
@@ -74,9 +75,9 @@ namespace PushSharp.ClientSample.MonoForAndroid
 				
 				try
 				{
-					Stream odataUrlStream = wc.OpenRead(uri);
-					var reader = new StreamReader(odataUrlStream);	
-	        		result = reader.ReadToEnd();
+					using (Stream odataUrlStream = wc.OpenRead(uri))
+					using (var reader = new StreamReader(odataUrlStream))
+	        			result = reader.ReadToEnd();
 				}
 				catch(WebException ex)
 				{
@@ -114,11 +115,13 @@ namespace PushSharp.ClientSample.MonoForAndroid
 			}
 
 			// The notification text is everything between the first "alert=" and the last
-			// "sound=", so both keys must be present with the alert line before the sound line.
+			// "sound=": from the start when there is no alert, to the end when no sound follows it.
 			// For lines "alert=Hi" and "sound=default", the result is "Hi" followed by the line
 			// break.
-			int start = msg.ToString().IndexOf("alert=") +"alert=".Length;
+			int start = msg.ToString().IndexOf("alert=");
+			start = start < 0 ? 0 : start + "alert=".Length;
 			int end = msg.ToString().LastIndexOf("sound=");
+			if (end < start) end = msg.Length;
 
 			string notificationText = msg.ToString().Substring(start, end-start);						
 			
@@ -166,7 +169,7 @@ namespace PushSharp.ClientSample.MonoForAndroid
             //Set the notification info
             //we use the pending intent, passing our ui intent over which will get called
             //when the notification is tapped.
-            notification.SetLatestEventInfo(this, title, desc, PendingIntent.GetActivity(this, 0, uiIntent, 0));
+            notification.SetLatestEventInfo(this, title, desc, PendingIntent.GetActivity(this, 0, uiIntent, PendingIntentFlags.UpdateCurrent));
 
             //Show the notification
             notificationManager.Notify(1, notification);

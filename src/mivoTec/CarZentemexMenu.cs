@@ -217,6 +217,12 @@ namespace mivoTec
                 case 1:
                     StartActivity(typeof(Test));
                     break;
+                //the other rows open no screen yet
+                case 2:
+                case 3:
+                case 4:
+                case 5:
+                    break;
                 default:
                     throw new Exception("Case problem");
             }
@@ -287,7 +293,8 @@ namespace mivoTec
             progress = ProgressDialog.Show(this, strLoadingHeading, strLoadingContent, true);
             var t = new Thread(() =>
             {
-                RunOnUiThread(() =>
+                List<ModelDC> lst;
+                try
                 {
                     BasicHttpBinding binding = new BasicHttpBinding
                     {
@@ -309,7 +316,15 @@ namespace mivoTec
                     
 
 
-                    var lst = proxy.ModelGetForNewCarByBrandId(1);
+                    lst = proxy.ModelGetForNewCarByBrandId(1);
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
                     foreach (ModelDC model in lst)
                     {
                         tableItems.Add(new TableItem { Heading = model.ModelName, carEntityId = model.EntityId ?? -1, SubHeading = "", SubHeading2 = "" });
@@ -394,7 +409,9 @@ namespace mivoTec
             progress = ProgressDialog.Show(this, strLoadingHeading, strLoadingContent, true);
             var t = new Thread(() =>
             {
-                RunOnUiThread(() =>
+                DocumentDC document;
+                byte[] bytes;
+                try
                 {
                     BasicHttpBinding binding = new BasicHttpBinding
                     {
@@ -417,8 +434,17 @@ namespace mivoTec
 
                     string strDocumentId = Intent.GetStringExtra("DocumentId") ?? "-1";
                     int DocumentId = Convert.ToInt32(strDocumentId);
-                    DocumentDC document = proxy.DocumentGetById(DocumentId);
-                    byte[] bytes = document.DocumentContent;
+                    document = proxy.DocumentGetById(DocumentId);
+                    // A document that does not come back fails like the call.
+                    bytes = document.DocumentContent;
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
 
 
 
@@ -663,7 +689,7 @@ namespace mivoTec
             progress = ProgressDialog.Show(this, strLoadingHeading, strLoadingContent, true);
             var t = new Thread(delegate ()
             {
-                RunOnUiThread(() =>
+                try
                 {
                     BasicHttpBinding binding = new BasicHttpBinding() { Name = "basicHttpBinding", MaxReceivedMessageSize = 67108864 };
 
@@ -686,7 +712,14 @@ namespace mivoTec
                     //get all used or newcar brands
                     CarStatusEnumDC carStatus = (CarStatusEnumDC)intCarStatusEnumDCIndex;
                     lstBrands = proxy.BrandGetForCarStatus(carStatus);
-
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
 
 
 

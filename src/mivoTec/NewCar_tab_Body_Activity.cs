@@ -40,8 +40,9 @@ namespace mivoTec
 
 			new Thread (new ThreadStart (delegate {
 				
-				// The service call runs on the UI thread; the thread only posts it.
-				RunOnUiThread (() => {
+				// The service call runs on this thread; only the labels are set on the UI thread.
+				CarDC result;
+				try {
 					
 					// Message limit 64 MB, strings at most 5 MB, and every timeout one minute.
 					BasicHttpBinding bind = new BasicHttpBinding
@@ -63,9 +64,15 @@ namespace mivoTec
 					SyraFenClient client = new SyraFenClient(bind, new System.ServiceModel.EndpointAddress("http://service.example/carservice.svc"));
 				
 					// A null carId becomes id 0; a non-numeric one throws before any label is set.
-					CarDC result = client.CarById(Convert.ToInt32(intentString));
+					result = client.CarById(Convert.ToInt32(intentString));
+					// A car without body data shows empty labels.
+					if (result.Body == null) result.Body = new BodyDC();
+				} catch (Exception) {
+					ServiceError.Show(this, progress);
+					return;
+				}
+				RunOnUiThread (() => {
 					
-					// Every label below reads result.Body, so Body must come back non-null.
 					TextView label1 = FindViewById<TextView>(Resource.Id.carBodyNumberOfDoors);
 					label1.Text = result.Body.NumberOfDoors.ToString() ?? "";
 	
@@ -93,8 +100,6 @@ namespace mivoTec
 					TextView label9 = FindViewById<TextView>(Resource.Id.carBodyMaxWeight);
 					label9.Text = result.Body.MaxWeight.ToString() ?? "";
 					
-					// Reached only if the call and all reads succeed; otherwise the dialog
-					// remains.
 					progress.Dismiss();
 				});
 					

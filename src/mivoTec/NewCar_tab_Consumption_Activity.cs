@@ -39,8 +39,9 @@ namespace mivoTec
 
 			new Thread (new ThreadStart (delegate {
 				
-				// The network call runs on the UI thread, posted from the new thread.
-				RunOnUiThread (() => {
+				// The network call runs on this thread; only the labels are set on the UI thread.
+				CarDC result;
+				try {
 					
 					// 64 MB per reply, 5 MB per string and a one-minute timeout, as in the other
 					// tabs.
@@ -63,10 +64,16 @@ namespace mivoTec
 					SyraFenClient client = new SyraFenClient(bind, new System.ServiceModel.EndpointAddress("http://service.example/carservice.svc"));
 				
 					// The carId extra is parsed here; null gives 0 and non-numeric text throws.
-					CarDC result = client.CarById(Convert.ToInt32(intentString));
+					result = client.CarById(Convert.ToInt32(intentString));
+					// A car without consumption data shows empty labels.
+					if (result.Consumption == null) result.Consumption = new ConsumptionDC();
+				} catch (Exception) {
+					ServiceError.Show(this, progress);
+					return;
+				}
+				RunOnUiThread (() => {
 					
-					// The layout's "Mixed" field shows the Combination value; Consumption must be
-					// non-null.
+					// The layout's "Mixed" field shows the Combination value.
 					TextView label1 = FindViewById<TextView>(Resource.Id.carConsumptionMixed);
 					label1.Text = result.Consumption.Combination.ToString() ?? "";
 					
@@ -76,7 +83,6 @@ namespace mivoTec
 					TextView label3 = FindViewById<TextView>(Resource.Id.carConsumptionUrban);
 					label3.Text = result.Consumption.City.ToString() ?? "";
 		
-					// Only dismissed once all three labels are set.
 					progress.Dismiss();
 				});
 					

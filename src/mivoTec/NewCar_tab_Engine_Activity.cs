@@ -39,8 +39,9 @@ namespace mivoTec
 
 			new Thread (new ThreadStart (delegate {
 				
-				// Posted back to the UI thread, so the UI waits for the service response.
-				RunOnUiThread (() => {
+				// The service call runs on this thread; only the labels are set on the UI thread.
+				CarDC result;
+				try {
 					
 					// Same 64 MB message limit, 5 MB strings and one-minute timeouts as the other
 					// tabs.
@@ -63,7 +64,12 @@ namespace mivoTec
 					SyraFenClient client = new SyraFenClient(bind, new System.ServiceModel.EndpointAddress("http://service.example/carservice.svc"));
 				
 					// A null carId is sent as 0; text that isn't a number throws.
-					CarDC result = client.CarById(Convert.ToInt32(intentString));
+					result = client.CarById(Convert.ToInt32(intentString));
+				} catch (Exception) {
+					ServiceError.Show(this, progress);
+					return;
+				}
+				RunOnUiThread (() => {
 					
 					// All five engine labels need result.Engine to be non-null.
 					TextView label1 = FindViewById<TextView>(Resource.Id.carEngineAcceleration);
@@ -81,7 +87,6 @@ namespace mivoTec
 					TextView label5 = FindViewById<TextView>(Resource.Id.carEngineSize);
 					label5.Text = result.Engine.EngineSize.ToString() ?? "";
 					
-					// Skipped if anything above throws, which leaves the dialog open.
 					progress.Dismiss();				
 				});
 					

@@ -40,9 +40,10 @@ namespace mivoTec
 
 			new Thread (new ThreadStart (delegate {
 				
-				// The whole service call runs back on the UI thread, so the new thread only
-				// schedules it and the UI waits for the response, up to the one-minute timeouts.
-				RunOnUiThread (() => {
+				// The service call runs on this thread, so the UI does not wait for the response;
+				// only the labels are set on the UI thread.
+				CarDC result;
+				try {
 			
 					// 67108864 bytes is 64 MB for a whole reply; single strings are capped at
 					// 5242880 bytes, 5 MB.
@@ -66,7 +67,12 @@ namespace mivoTec
 				
 					// Convert.ToInt32 returns 0 for a null carId and throws on text that isn't a
 					// number.
-					CarDC result = client.CarById(Convert.ToInt32(intentString));
+					result = client.CarById(Convert.ToInt32(intentString));
+				} catch (Exception) {
+					ServiceError.Show(this, progress);
+					return;
+				}
+				RunOnUiThread (() => {
 					
 					TextView label1 = FindViewById<TextView>(Resource.Id.carInfoYear);
 					label1.Text = result.Year.ToString() ?? "";
@@ -100,7 +106,6 @@ namespace mivoTec
 					TextView label10 = FindViewById<TextView>(Resource.Id.carInfoDescription);
 					label10.Text = result.Description ?? "";
 
-					// Any exception above skips this line and leaves the dialog showing.
 					progress.Dismiss();
 				});
 					

@@ -40,9 +40,10 @@ namespace mivoTec
 			new Thread(new ThreadStart(delegate
 			{
 
-				// Everything inside runs on the UI thread, so views and the adapter can be touched
-				// directly.
-				RunOnUiThread(() => {
+				// The service call runs on this thread; the views and the adapter are set on the UI
+				// thread.
+				List<CarDC> cars;
+				try {
 
                     //To allow to retrieve image larger than the maximum authorized size(65536 * 1024)
                     BasicHttpBinding binding = new BasicHttpBinding()
@@ -69,8 +70,12 @@ namespace mivoTec
 					// Falls back to "-1" when the extra is missing. Convert.ToInt32 throws
 					// FormatException on non-numeric text.
 					string modelEntityIdS = Intent.GetStringExtra("modelEntityId") ?? "-1";
-					List<CarDC> cars = client.CarGetNewCarByModelId(Convert.ToInt32(modelEntityIdS));
-
+					cars = client.CarGetNewCarByModelId(Convert.ToInt32(modelEntityIdS));
+				} catch (Exception) {
+					ServiceError.Show(this, progress);
+					return;
+				}
+				RunOnUiThread(() => {
 
 
                     //we set the background

@@ -54,9 +54,9 @@ namespace mivoTec
             view.FindViewById<TextView>(Resource.Id.SubHeading).Text = item.SubHeading;
             view.FindViewById<TextView>(Resource.Id.SubHeading2).Text = item.SubHeading2;
 
-            // The whole image is decoded on every call, including for recycled views, so Image
-            // must not be null for any row.
-            Bitmap bitmap = BitmapFactory.DecodeByteArray(item.Image, 0, item.Image.Length);
+            // The whole image is decoded on every call, including for recycled views; a row
+            // without an image shows none.
+            Bitmap bitmap = item.Image == null ? null : BitmapFactory.DecodeByteArray(item.Image, 0, item.Image.Length);
             
             view.FindViewById<ImageView>(Resource.Id.Image).SetImageBitmap(bitmap);
 
@@ -87,7 +87,9 @@ namespace mivoTec
 
             new Thread(() =>
             {
-                RunOnUiThread(() =>
+                String carEntityId;
+                CarDC car;
+                try
                 {
                     #region ServiceReference
                     // The limits cover image-heavy replies: 67108864 bytes is 64 MiB per message
@@ -116,8 +118,16 @@ namespace mivoTec
                     #endregion
                     // With no "carEntityId" extra the id falls back to "0"; a value that is not a
                     // number makes Convert.ToInt32 throw.
-                    String carEntityId = Intent.GetStringExtra("carEntityId") ??"0";
-                    var car = mivoTecClient.CarById(Convert.ToInt32(carEntityId));
+                    carEntityId = Intent.GetStringExtra("carEntityId") ??"0";
+                    car = mivoTecClient.CarById(Convert.ToInt32(carEntityId));
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
 
                     // Copies car.Images into a List, the type ImageAdapter takes; a null Images
                     // collection throws here.
@@ -136,8 +146,7 @@ namespace mivoTec
                     CreateTab(typeof(NewCar_tab_Engine_Activity), "engine", "Engine", Resource.Drawable.tab_engine, carEntityId);
                     CreateTab(typeof(NewCar_tab_Consumption_Activity), "consumption", "Consumption", Resource.Drawable.tab_consumption, carEntityId);
 
-                    // Dismissed only after the gallery and all four tabs are set, so an exception
-                    // above leaves the dialog showing.
+                    // Dismissed only after the gallery and all four tabs are set.
                     progress.Dismiss();
                 });
             }).Start();

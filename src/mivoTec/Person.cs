@@ -28,9 +28,8 @@ namespace mivoTec
             progress = ProgressDialog.Show(this, Resources.GetString(Resource.String.WebServiceStart), Resources.GetString(Resource.String.WebServiceStartMessage), true);
             (new Thread(() =>
             {
-                // The call runs on the UI thread, so the screen freezes for up to the one-minute
-                // timeout.
-                RunOnUiThread(() =>
+                // The call runs on this thread; only the views are filled on the UI thread.
+                try
                 {
                     BasicHttpBinding binding = new BasicHttpBinding() { Name = "basicHttpBinding", MaxReceivedMessageSize = 65536 * 1024 };
                     binding.ReaderQuotas = new XmlDictionaryReaderQuotas() { MaxArrayLength = 2147483646, MaxStringContentLength = 5242880 };
@@ -46,11 +45,18 @@ namespace mivoTec
                     // The reply replaces the placeholder PersonDC. Until this line runs, the click
                     // handlers are not attached.
                     currentPerson = wcfClient.PersonGetById(Convert.ToInt32(personEntityId));
-
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
                     ImageView image = FindViewById<ImageView>(Resource.Id.HomeItemImage);
-                    // Image must be non-null or this throws, and then the dialog stays open.
-                    Bitmap bitmap = BitmapFactory.DecodeByteArray(currentPerson.Image, 0, currentPerson.Image.Length);
-                    image.SetImageBitmap(bitmap);
+                    // A person without an image keeps the empty image view.
+                    if (currentPerson.Image != null)
+                        image.SetImageBitmap(BitmapFactory.DecodeByteArray(currentPerson.Image, 0, currentPerson.Image.Length));
 
                     TextView textView = FindViewById<TextView>(Resource.Id.HomeItemName);
                     textView.Text = currentPerson.Name;

@@ -32,7 +32,7 @@ namespace mivoTec
                 Resources.GetString(Resource.String.WebServiceStartMessage), true);
             (new Thread(delegate()
             {
-                RunOnUiThread(() =>
+                try
                 {
                     BasicHttpBinding binding = new BasicHttpBinding() { Name = "basicHttpBinding", MaxReceivedMessageSize = 65536 * 1024 };
                     binding.ReaderQuotas = new XmlDictionaryReaderQuotas() { MaxArrayLength = 2147483646, MaxStringContentLength = 5242880 };
@@ -47,7 +47,16 @@ namespace mivoTec
                     string carEntityId = Intent.GetStringExtra("carEntityId") ?? "0";
 
                     currentCar = wcfClient.CarById(Convert.ToInt32(carEntityId));
-
+                    // A car without body data shows an empty body style.
+                    if (currentCar.Body == null) currentCar.Body = new BodyDC();
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
                     List<ImageDC> images = new List<ImageDC>();
                     // This throws if the car comes back without an Images list.
                     foreach (ImageDC item in currentCar.Images)

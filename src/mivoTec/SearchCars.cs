@@ -31,7 +31,8 @@ namespace mivoTec
                 Resources.GetString(Resource.String.WebServiceStartMessage), true);
             (new Thread(() =>
             {
-                RunOnUiThread(() =>
+                List<CarDC> cars = new List<CarDC>();
+                try
                 {
                     BasicHttpBinding binding = new BasicHttpBinding() { Name = "basicHttpBinding", MaxReceivedMessageSize = 65536 * 1024 };
                     binding.ReaderQuotas = new XmlDictionaryReaderQuotas() { MaxArrayLength = 2147483646, MaxStringContentLength = 5242880 };
@@ -53,7 +54,6 @@ namespace mivoTec
                     int brandId = Convert.ToInt32(Intent.GetStringExtra("SearchSpinnerBrandId"));
                     var StatusIndex = Convert.ToInt32(CarStatusEnumDCIndex);
                     CarStatusEnumDC carStatusEnumDC = (CarStatusEnumDC)StatusIndex;
-                    List<CarDC> cars = new List<CarDC>();
                     // Any status other than TestCar or UsedCar leaves the list empty and shows no
                     // rows.
                     switch (carStatusEnumDC)
@@ -67,7 +67,14 @@ namespace mivoTec
                             cars = wcfClient.CarSearchUsedCar(brandId, priceValueEnumDC);
                             break;
                     }
-
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
                     ImageView imageView2 = FindViewById<ImageView>(Resource.Id.HomeItemImage);
                     // 100 out of 255 makes the placeholder image partly transparent.
                     imageView2.SetAlpha(100);
@@ -142,12 +149,13 @@ namespace mivoTec
 			view.FindViewById<TextView>(Resource.Id.Heading).Text = item.Heading;
 			view.FindViewById<TextView>(Resource.Id.SubHeading).Text = item.SubHeading;
 			view.FindViewById<TextView>(Resource.Id.SubHeading2).Text = item.SubHeading2;
-            // Cars without a thumbnail skip decoding. A recycled row then keeps its previous
-            // bitmap.
+            // Cars without a thumbnail skip decoding, and a recycled row drops its previous bitmap.
             if (item.Image != null) { 
 			    Bitmap bitmap = BitmapFactory.DecodeByteArray(item.Image, 0, item.Image.Length);
                 view.FindViewById<ImageView>(Resource.Id.HomeItemImage).SetImageBitmap(bitmap);
             }
+            else
+                view.FindViewById<ImageView>(Resource.Id.HomeItemImage).SetImageBitmap(null);
 
             view.Tag = item.carEntityId;
 

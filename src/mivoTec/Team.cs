@@ -37,10 +37,10 @@ namespace mivoTec
                 Resources.GetString(Resource.String.WebServiceStartMessage), true);
             (new Thread(() =>
             {
-                // Everything below, the service call included, is posted back to the UI thread.
-                // The new thread only queues this work, so the screen is blocked while the request
-                // runs, for up to the one-minute timeouts.
-                RunOnUiThread(() =>
+                // The service call runs on this thread, so the screen is not blocked while the
+                // request runs; only the list is built on the UI thread.
+                List<PersonDC> persons = new List<PersonDC>();
+                try
                 {
                     // 65536 * 1024 is 67,108,864 bytes (64 MiB). Replies carrying thumbnails can
                     // exceed the binding's default size limit.
@@ -61,7 +61,6 @@ namespace mivoTec
                     string Department = Intent.GetStringExtra("Department") ?? "-1";
 
                     int DepartmentIndex = Convert.ToInt32(Department);
-                    List<PersonDC> persons = new List<PersonDC>();
                     // Only the All value asks for everyone at the site. Any other number is cast
                     // to the enum unchecked and sent as a department filter.
                     if (DepartmentIndex == ((int)DepartmentEnumDC.All))
@@ -73,6 +72,14 @@ namespace mivoTec
                         DepartmentEnumDC departmentEnumDC = (DepartmentEnumDC)Convert.ToInt32(DepartmentIndex);
                         persons = wcfClient.PersonGetByLocationAndDepartment(Convert.ToInt32(LocationId), departmentEnumDC);
                     }
+                }
+                catch (Exception)
+                {
+                    ServiceError.Show(this, progress);
+                    return;
+                }
+                RunOnUiThread(() =>
+                {
                     // A null list from the service throws here, before the dialog is dismissed.
                     foreach (PersonDC person in persons)
                     {
@@ -155,9 +162,8 @@ namespace mivoTec
             // SubHeading2 deliberately reuses SubHeading, which Team sets to an empty string.
             view.FindViewById<TextView>(Resource.Id.SubHeading2).Text = item.SubHeading;
 
-            // There is no null check on Image here, unlike SearchCarsAdapter. A person without a
-            // thumbnail throws.
-            Bitmap bitmap = BitmapFactory.DecodeByteArray(item.Image, 0, item.Image.Length);
+            // A person without a thumbnail shows no image.
+            Bitmap bitmap = item.Image == null ? null : BitmapFactory.DecodeByteArray(item.Image, 0, item.Image.Length);
             view.FindViewById<ImageView>(Resource.Id.HomeItemImage).SetImageBitmap(bitmap);
 
             // The boxed id set here is what OnListItemClick reads back from the view.

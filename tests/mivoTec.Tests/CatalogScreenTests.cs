@@ -115,13 +115,45 @@ namespace mivoTec.Tests
             Assert.Contains("android.intent.extra.EMAIL=j.moreau@dealer-two.example", device.Execute("tap btEmail"));
         }
 
-        [Fact]
-        public void UnansweredRequestEndsTheApp()
+        [Theory]
+        [InlineData("NewCarBrands")]
+        [InlineData("Test DocumentId=26")]
+        [InlineData("Search CarStatusEnumDCIndex=1")]
+        [InlineData("NewCars modelEntityId=1")]
+        [InlineData("NewCar carEntityId=1")]
+        [InlineData("NewCar_tab_Info_Activity carId=1")]
+        [InlineData("NewCar_tab_Body_Activity carId=1")]
+        [InlineData("NewCar_tab_Engine_Activity carId=1")]
+        [InlineData("NewCar_tab_Consumption_Activity carId=1")]
+        [InlineData("SearchCars CarStatusEnumDCIndex=1 SearchSpinnerBrandId=2 SearchSpinnerPriceIndex=3")]
+        [InlineData("SearchCar carEntityId=6")]
+        [InlineData("Team LocationId=2 Department=3")]
+        [InlineData("Person personEntityId=1")]
+        public void ScreenAnswersWhileItsServiceIsSlowAndSaysWhenItFails(string screen)
         {
-            var device = Phone.Boot(servers: false);
-            var screen = device.Execute("start mivoTec.NewCarBrands");
-            Assert.Contains("FATAL EXCEPTION: System.ServiceModel.EndpointNotFoundException", screen);
-            Assert.Contains("screen: (no app running)", screen);
+            using (var silent = new SilentServer())
+            {
+                var device = Phone.Boot(silent.Port);
+                device.Timeout = System.TimeSpan.FromSeconds(2);
+                Assert.Contains("progress: ", device.Execute("start mivoTec." + screen));
+                silent.Dispose();
+                var shown = device.Execute("screen");
+                Assert.Contains("dialog: Veuillez vérifier votre connexion Internet. [Ok]", shown);
+                Assert.DoesNotContain("progress: ", shown);
+            }
+        }
+
+        [Fact]
+        public void MissingPicturesAndCarDataShowEmpty()
+        {
+            var device = Phone.Open("Team", "LocationId=3", "Department=2");
+            Assert.Contains("[0] Paul Girard", device.Execute("screen"));
+            var person = device.Execute("item listPerson 0");
+            Assert.Contains("HomeItemName: Paul Girard", person);
+            Assert.Contains("HomeItemImage\n", person.Replace("\r", ""));
+            Assert.Contains("carBodyBodyStyle\n", Phone.Open("NewCar_tab_Body_Activity", "carId=12").Execute("screen").Replace("\r", ""));
+            Assert.Contains("carConsumptionUrban\n", Phone.Open("NewCar_tab_Consumption_Activity", "carId=12").Execute("screen").Replace("\r", ""));
+            Assert.Contains("txtCarBodyStyle\n", Phone.Open("SearchCar", "carEntityId=12").Execute("screen").Replace("\r", ""));
         }
     }
 }

@@ -138,6 +138,8 @@ namespace mivoTec.Tests
         [Theory]
         [InlineData(0, "start mivoTec.NewCarBrands")]
         [InlineData(1, "start mivoTec.Test")]
+        [InlineData(1, "dialog: Veuillez vérifier votre connexion Internet.")]
+        [InlineData(2, "screen: mivoTec.NewCarMenu")]
         public void FirstNewCarMenuRows(int row, string expected)
         {
             Assert.Contains(expected, Phone.Open("NewCarMenu").Execute("item newCarMenu " + row));

@@ -317,6 +317,7 @@ namespace mivoTec
 
 
                     lst = proxy.ModelGetForNewCarByBrandId(1);
+                    proxy.Close();
                 }
                 catch (Exception)
                 {
@@ -435,6 +436,7 @@ namespace mivoTec
                     string strDocumentId = Intent.GetStringExtra("DocumentId") ?? "-1";
                     int DocumentId = Convert.ToInt32(strDocumentId);
                     document = proxy.DocumentGetById(DocumentId);
+                    proxy.Close();
                     // A document that does not come back fails like the call.
                     bytes = document.DocumentContent;
                 }
@@ -712,6 +714,7 @@ namespace mivoTec
                     //get all used or newcar brands
                     CarStatusEnumDC carStatus = (CarStatusEnumDC)intCarStatusEnumDCIndex;
                     lstBrands = proxy.BrandGetForCarStatus(carStatus);
+                    proxy.Close();
                 }
                 catch (Exception)
                 {

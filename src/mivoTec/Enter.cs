@@ -35,9 +35,9 @@ namespace mivoTec
                 // always match that receiver's.
                 PushClient.Register(this, PushSharp.ClientSample.MonoForAndroid.PushHandlerBroadcastReceiver.SENDER_IDS);
             } 
-            catch (System.Exception) 
+            catch (System.Exception e) 
             {
-              
+                Log.Error(TAG, "Push registration failed: " + e.Message);
             }
 
 			// The button is wired even when registration failed, so the user can always go on.
@@ -75,7 +75,7 @@ namespace mivoTec
             // The preferences file is named after the package; "N/A" is logged when no "last_msg"
             // has been stored.
             ISharedPreferences _preferences = this.GetSharedPreferences(this.PackageName, FileCreationMode.Private);
-            Log.Info("Last Msg: " + _preferences.GetString("last_msg", "N/A"), "");
+            Log.Info(TAG, "Last Msg: " + _preferences.GetString("last_msg", "N/A"));
         }
 	}
 }

@@ -65,6 +65,7 @@ namespace mivoTec
 				
 					// A null carId becomes id 0; a non-numeric one throws before any label is set.
 					result = client.CarById(Convert.ToInt32(intentString));
+					client.Close();
 					// A car without body data shows empty labels.
 					if (result.Body == null) result.Body = new BodyDC();
 				} catch (Exception) {

@@ -65,6 +65,7 @@ namespace mivoTec
 				
 					// The carId extra is parsed here; null gives 0 and non-numeric text throws.
 					result = client.CarById(Convert.ToInt32(intentString));
+					client.Close();
 					// A car without consumption data shows empty labels.
 					if (result.Consumption == null) result.Consumption = new ConsumptionDC();
 				} catch (Exception) {

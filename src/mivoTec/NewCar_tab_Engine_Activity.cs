@@ -65,6 +65,7 @@ namespace mivoTec
 				
 					// A null carId is sent as 0; text that isn't a number throws.
 					result = client.CarById(Convert.ToInt32(intentString));
+					client.Close();
 				} catch (Exception) {
 					ServiceError.Show(this, progress);
 					return;

@@ -68,6 +68,7 @@ namespace mivoTec
 					// Convert.ToInt32 returns 0 for a null carId and throws on text that isn't a
 					// number.
 					result = client.CarById(Convert.ToInt32(intentString));
+					client.Close();
 				} catch (Exception) {
 					ServiceError.Show(this, progress);
 					return;

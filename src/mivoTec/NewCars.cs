@@ -71,6 +71,7 @@ namespace mivoTec
 					// FormatException on non-numeric text.
 					string modelEntityIdS = Intent.GetStringExtra("modelEntityId") ?? "-1";
 					cars = client.CarGetNewCarByModelId(Convert.ToInt32(modelEntityIdS));
+					client.Close();
 				} catch (Exception) {
 					ServiceError.Show(this, progress);
 					return;

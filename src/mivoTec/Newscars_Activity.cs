@@ -120,6 +120,7 @@ namespace mivoTec
                     // number makes Convert.ToInt32 throw.
                     carEntityId = Intent.GetStringExtra("carEntityId") ??"0";
                     car = mivoTecClient.CarById(Convert.ToInt32(carEntityId));
+                    mivoTecClient.Close();
                 }
                 catch (Exception)
                 {

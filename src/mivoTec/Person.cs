@@ -45,6 +45,7 @@ namespace mivoTec
                     // The reply replaces the placeholder PersonDC. Until this line runs, the click
                     // handlers are not attached.
                     currentPerson = wcfClient.PersonGetById(Convert.ToInt32(personEntityId));
+                    wcfClient.Close();
                 }
                 catch (Exception)
                 {

@@ -47,6 +47,7 @@ namespace mivoTec
                     string carEntityId = Intent.GetStringExtra("carEntityId") ?? "0";
 
                     currentCar = wcfClient.CarById(Convert.ToInt32(carEntityId));
+                    wcfClient.Close();
                     // A car without body data shows an empty body style.
                     if (currentCar.Body == null) currentCar.Body = new BodyDC();
                 }

@@ -67,6 +67,7 @@ namespace mivoTec
                             cars = wcfClient.CarSearchUsedCar(brandId, priceValueEnumDC);
                             break;
                     }
+                    wcfClient.Close();
                 }
                 catch (Exception)
                 {

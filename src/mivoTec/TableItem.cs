@@ -64,7 +64,7 @@ namespace mivoTec
 
 				view.FindViewById<TextView>(Resource.Id.CustomView_Text1).Text = item.Heading;
 				view.FindViewById<TextView>(Resource.Id.CustomView_Text2).Text = item.SubHeading;
-				view.FindViewById<TextView>(Resource.Id.CustomView_Text3).Text = item.SubHeading;
+				view.FindViewById<TextView>(Resource.Id.CustomView_Text3).Text = item.SubHeading2;
 				view.FindViewById<ImageView>(Resource.Id.Image).SetImageResource(item.ImageResourceId);
 
 				return view;

@@ -72,6 +72,7 @@ namespace mivoTec
                         DepartmentEnumDC departmentEnumDC = (DepartmentEnumDC)Convert.ToInt32(DepartmentIndex);
                         persons = wcfClient.PersonGetByLocationAndDepartment(Convert.ToInt32(LocationId), departmentEnumDC);
                     }
+                    wcfClient.Close();
                 }
                 catch (Exception)
                 {

@@ -48,7 +48,7 @@ namespace mivoTec.Tests
             Assert.Contains("start mivoTec.Logo isPush=1 message=Nouvelle offre", logo);
             Assert.Contains("dialog: Nouvelle offre", logo);
             Assert.DoesNotContain("dialog:", device.Execute("ok"));
-            Assert.Contains("I/Last Msg: alert=Nouvelle offre", device.Execute("back"));
+            Assert.Contains("I/Push-GCM: Last Msg: alert=Nouvelle offre", device.Execute("back"));
         }
 
         [Theory]

@@ -753,7 +753,7 @@ namespace mivoTec
             Intent intent = new Intent(this, typeof(SearchCars));
 
             Spinner spinnerPrice = FindViewById<Spinner>(Resource.Id.spinnerPrice);
-            string strPrice = ((int)spinnerPrice.SelectedItemPosition).ToString();
+            string strPrice = spinnerPrice.SelectedItemPosition.ToString();
 
             string strBrand = spinnerBrand.SelectedItem.ToString();
 

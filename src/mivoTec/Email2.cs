@@ -15,7 +15,7 @@ namespace mivoTec
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.Email2);
 
-            Button button = (Button)FindViewById<Button>(Resource.Id.btSend);
+            Button button = FindViewById<Button>(Resource.Id.btSend);
             button.Click += new EventHandler(btSend_Click);
         }
 
@@ -122,7 +122,7 @@ namespace mivoTec
             string store = "";
             string sales = "";
 
-            if (LocationId == (int)Location.Aix)
+            if (LocationId == Location.Aix)
             {
                 workshop = "atelier@dealer-south.example";
                 store = "magasin@dealer-south.example";

@@ -19,8 +19,8 @@ namespace mivoTec
 
             SetContentView(Resource.Layout.Location);
 
-            ImageButton link1 = (ImageButton)FindViewById<ImageButton>(Resource.Id.imageButtonLocation1);
-            ImageButton link2 = (ImageButton)FindViewById<ImageButton>(Resource.Id.imageButtonLocation2);
+            ImageButton link1 = FindViewById<ImageButton>(Resource.Id.imageButtonLocation1);
+            ImageButton link2 = FindViewById<ImageButton>(Resource.Id.imageButtonLocation2);
             // One Intent is shared by both buttons. PutExtra overwrites the same key, so the tap
             // that starts Menu2 carries its own value.
             Intent intent = new Intent(this, typeof(Menu2));

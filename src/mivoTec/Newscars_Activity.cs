@@ -62,7 +62,7 @@ namespace mivoTec
 
             // The row view carries its car id, so code holding only the view can find which car it
             // shows.
-            view.Tag = (Java.Lang.Object)item.carEntityId;
+            view.Tag = item.carEntityId;
             return view;
         }
     }

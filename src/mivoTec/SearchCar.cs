@@ -92,9 +92,7 @@ namespace mivoTec
                     // Engine throws first.
                     txtCarEngine.Text = currentCar.Engine.NumberOfCylinders.ToString() ?? "";
 
-                    // The view is looked up as a TextView and cast to Button. This works only if
-                    // the layout element really is a Button.
-                    Button btInterested = (Button)FindViewById<TextView>(Resource.Id.btInterested);
+                    Button btInterested = FindViewById<Button>(Resource.Id.btInterested);
                     btInterested.Click += new EventHandler(btInterested_Click);
 
                     progress.Dismiss();

@@ -56,7 +56,7 @@ namespace mivoTec
             }
             // ElementAtOrDefault returns null past the end, and the row is then returned unfilled
             // instead of throwing.
-            BrandDC item = (BrandDC)items.ElementAtOrDefault(position);
+            BrandDC item = items.ElementAtOrDefault(position);
 
             if (item == null)
                 return row;

@@ -69,7 +69,7 @@ namespace mivoTec
                     }
                     else
                     {
-                        DepartmentEnumDC departmentEnumDC = (DepartmentEnumDC)Convert.ToInt32(DepartmentIndex);
+                        DepartmentEnumDC departmentEnumDC = (DepartmentEnumDC)DepartmentIndex;
                         persons = wcfClient.PersonGetByLocationAndDepartment(Convert.ToInt32(LocationId), departmentEnumDC);
                     }
                     wcfClient.Close();

@@ -163,7 +163,7 @@ namespace PushSharp.ClientSample.MonoForAndroid
 			uiIntent.PutExtra("title", title);
 			uiIntent.PutExtra("message", desc);
             //Create the notification
-            var notification = new Notification((int)global::Android.Resource.Drawable.StatNotifyMore, title);
+            var notification = new Notification(global::Android.Resource.Drawable.StatNotifyMore, title);
             //Auto cancel will remove the notification once the user touches it
             notification.Flags = NotificationFlags.AutoCancel;
             //Set the notification info

@@ -87,8 +87,7 @@ namespace mivoTec
         {
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
             NetworkInfo activeNetwork = cm.ActiveNetworkInfo;
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strNoInternet = res.GetString(Resource.String.no_internet);
             if (activeNetwork != null && activeNetwork.IsConnected)
             {
@@ -128,8 +127,7 @@ namespace mivoTec
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
 
             NetworkInfo activeNetwork = cm.ActiveNetworkInfo;
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strNoInternet = res.GetString(Resource.String.no_internet);
             if (activeNetwork != null && activeNetwork.IsConnected)
             {
@@ -159,8 +157,7 @@ namespace mivoTec
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
 
             NetworkInfo activeNetwork = cm.ActiveNetworkInfo;
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strNoInternet = res.GetString(Resource.String.no_internet);
 
 
@@ -285,8 +282,7 @@ namespace mivoTec
 
             SetContentView(Resource.Layout.newcarbrands);
             listView = FindViewById<ListView>(Resource.Id.newCarBrands);
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strLoadingHeading = res.GetString(Resource.String.progress_loading_heading);
             string strLoadingContent = res.GetString(Resource.String.progress_loading_content);
 
@@ -340,7 +336,6 @@ namespace mivoTec
         }
         protected void OnListItemClick(object sender, ListView.ItemClickEventArgs e)
         {
-            var tableData = tableItems[e.Position];
             Intent intent = new Intent(this, typeof(NewCars));
             
             intent.PutExtra("modelEntityId", e.View.Tag.ToString());
@@ -402,8 +397,7 @@ namespace mivoTec
             base.OnCreate(bundle);
 
 
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strLoadingHeading = res.GetString(Resource.String.progress_loading_heading);
             string strLoadingContent = res.GetString(Resource.String.progress_loading_content);
 
@@ -518,9 +512,7 @@ namespace mivoTec
 
             SetContentView(Resource.Layout.newcarmenu2);
 
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
-            string strNoInternet = res.GetString(Resource.String.no_internet);
+            Android.Content.Res.Resources res = Resources;
             listView = FindViewById<ListView>(Resource.Id.newCarMenu);
 
             Items.Add(new NewCarMenuItem { Id = 0, Heading = res.GetString(Resource.String.new_car_gammeberline), SubHeading = "" });
@@ -539,8 +531,7 @@ namespace mivoTec
         {
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
             NetworkInfo activeNetwork = cm.ActiveNetworkInfo;
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strNoInternet = res.GetString(Resource.String.no_internet);
 
             switch (e.Position)
@@ -683,8 +674,7 @@ namespace mivoTec
             Button btSubmit = FindViewById<Button>(Resource.Id.btSubmit);
             spinnerBrand = FindViewById<Spinner>(Resource.Id.spinnerBrand);
 
-            Context context = this;
-            Android.Content.Res.Resources res = context.Resources;
+            Android.Content.Res.Resources res = Resources;
             string strLoadingHeading = res.GetString(Resource.String.progress_loading_heading);
             string strLoadingContent = res.GetString(Resource.String.progress_loading_content);
 
@@ -723,19 +713,6 @@ namespace mivoTec
                 }
                 RunOnUiThread(() =>
                 {
-
-
-
-
-                    string[] brandsNames = new string[lstBrands.Count];
-                    for (int i = 0; i < lstBrands.Count; i++)
-                    {
-                        brandsNames[i] = lstBrands[i].BrandName;
-                    }
-
-
-
-
                     SpinnerAdapter<string> adapterBrand = new SpinnerAdapter<string>(lstBrands, this, Resource.Layout.spinnerlistdisplayview);
                     spinnerBrand.Adapter = adapterBrand;
 

@@ -109,9 +109,7 @@ namespace mivoTec
 		{
 			string subject = "";
 			
-			var viewnods = MenuEmailIndex;
-			
-			switch(viewnods)
+			switch(MenuEmailIndex)
 			{
 			  case 0:
 			    subject = "Prise de Rendez-vous mécanique";
@@ -163,9 +161,7 @@ namespace mivoTec
 				venteMail = "vente@dealer-one.example";
 			}
 				
-			var viewnods = MenuEmailIndex;
-			
-			switch(viewnods)
+			switch(MenuEmailIndex)
 			{
 			  case 0:
 			    return atelierMail;

@@ -26,7 +26,6 @@ namespace mivoTec
 			// "isPush" defaults to "-1", and any other value, even empty, counts as a push and
 			// shows the dialog.
 			var isPush = Intent.GetStringExtra("isPush") ?? "-1";
-			string title = Intent.GetStringExtra("title");
 			// A push without a "message" extra shows the text "-1".
 			string message = Intent.GetStringExtra("message") ?? "-1";
 			if(isPush != "-1") {

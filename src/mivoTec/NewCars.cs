@@ -27,8 +27,7 @@ namespace mivoTec
 			
 			listView = FindViewById<ListView> (Resource.Id.ListNewCars);
 			
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 			
 			String LOADING_MESSAGE = resources.GetString(Resource.String.LoadingMessage);			
 			String PLEASE_WAIT_MESSAGE = resources.GetString(Resource.String.PleaseWaitMessage);
@@ -108,7 +107,6 @@ namespace mivoTec
 		
 		protected void OnListItemClick (object sender, ListView.ItemClickEventArgs e)
 		{
-			var t = tableItems[e.Position];
 			Intent intent = new Intent(this, typeof(NewCar));
 			// The car ID sent to the detail screen comes from the row view's Tag, read as a string
 			// under "carEntityId".

@@ -78,8 +78,7 @@ namespace mivoTec
             SetContentView(Resource.Layout.NewCar);
             var gallery = FindViewById<Gallery>(Resource.Id.gallery);
 
-            Context context = this;
-            var res = context.Resources;
+            var res = Resources;
             var titleText = res.GetString(Resource.String.Loading);
             var messageText = res.GetString(Resource.String.GetNewsInformation);
             progress = ProgressDialog.Show(this,

@@ -103,9 +103,8 @@ namespace mivoTec
             Intent intent = new Intent(Android.Content.Intent.ActionSend);
             intent.PutExtra(Android.Content.Intent.ExtraEmail, recipients);
             intent.PutExtra(Android.Content.Intent.ExtraSubject, "");
-            StringBuilder sb = new StringBuilder();            
             // The body is always empty, so the user composes the message.
-            intent.PutExtra(Android.Content.Intent.ExtraText, sb.ToString());
+            intent.PutExtra(Android.Content.Intent.ExtraText, "");
             intent.SetType("message/rfc822");
             StartActivity(intent);
         }

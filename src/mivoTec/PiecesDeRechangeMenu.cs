@@ -29,8 +29,7 @@ namespace mivoTec
 		{
 			base.OnCreate (bundle);
 			SetContentView (Resource.Layout.PiecesDeRechangeMenu);
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 
 			// Instantiate our ListView:
 			listView = FindViewById<ListView> (Resource.Id.listPiecesDeRechangeMenu);
@@ -82,8 +81,7 @@ namespace mivoTec
 		{
 			ConnectivityManager cm = (ConnectivityManager)GetSystemService(Context.ConnectivityService);
 			NetworkInfo networkInfo = cm.ActiveNetworkInfo;
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 			string message = resources.GetString(Resource.String.ConfigMenu_ConnectionMessage);
 			// Positions 0 to 5 map to the six rows; an unexpected position throws, so keep this
 			// switch in step with OnCreate.

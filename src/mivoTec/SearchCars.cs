@@ -106,7 +106,6 @@ namespace mivoTec
 
         protected void OnListItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            TableItem items = tableItems[e.Position];
             Intent intent = new Intent(this, typeof(SearchCar));
             // The Tag set in GetView carries the car id. A -1 id makes SearchCar request car -1.
             intent.PutExtra("carEntityId", e.View.Tag.ToString());

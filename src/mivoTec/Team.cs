@@ -100,8 +100,6 @@ namespace mivoTec
 
         protected void OnListItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
-            TableItem items = tableItems[e.Position];
-
             Intent intent = new Intent(this, typeof(Person));
             // The id comes from the clicked view's Tag, which GetView sets from carEntityId, and
             // not from the looked-up item.

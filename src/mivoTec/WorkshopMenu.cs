@@ -29,8 +29,7 @@ namespace mivoTec
 		{
 			base.OnCreate (bundle);
 			SetContentView (Resource.Layout.WorkshopMenu);
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 
 			// Instantiate our ListView:
 			listView = FindViewById<ListView> (Resource.Id.listWorkshopMenu);
@@ -87,8 +86,7 @@ namespace mivoTec
 		{
 			ConnectivityManager cm = (ConnectivityManager)GetSystemService(Context.ConnectivityService);
 			NetworkInfo networkInfo = cm.ActiveNetworkInfo;
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 			string message = resources.GetString(Resource.String.ConfigMenu_ConnectionMessage);
 			// Positions 0 to 6 match the seven rows in OnCreate; any other position throws.
 			switch(e.Position)

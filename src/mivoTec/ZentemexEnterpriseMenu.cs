@@ -29,8 +29,7 @@ namespace mivoTec
 		{
 			base.OnCreate (bundle);
 			SetContentView (Resource.Layout.ZentemexEnterpriseMenu);
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 
 			// Instantiate our ListView:
 			listView = FindViewById<ListView> (Resource.Id.listZentemexEnterpriseMenu);
@@ -77,8 +76,7 @@ namespace mivoTec
 		{
 			ConnectivityManager cm = (ConnectivityManager)GetSystemService(Context.ConnectivityService);
 			NetworkInfo networkInfo = cm.ActiveNetworkInfo;
-			Context context = this;
-			Resources resources = context.Resources;
+			Resources resources = Resources;
 			string message = resources.GetString(Resource.String.ConfigMenu_ConnectionMessage);
 			// Positions 0 to 4 match the five rows added in OnCreate; any other position throws,
 			// so a new row without a new case crashes on tap.

@@ -43,7 +43,6 @@ namespace PushSharp.ClientSample.MonoForAndroid
 		/// </summary>
 		protected override void OnRegistered (Context context, string registrationId)
 		{
-			WebClient wc = new WebClient();
 			string DeviceName = Android.OS.Build.Device;
 			string SystemVersion = Android.OS.Build.VERSION.Sdk;
 			// Each value is escaped for the query string, and a null becomes an empty parameter

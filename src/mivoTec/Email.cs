@@ -111,22 +111,22 @@ namespace mivoTec
 			
 			switch(MenuEmailIndex)
 			{
-			  case 0:
+			  case (int)EmailMenu.btMecanique:
 			    subject = "Prise de Rendez-vous mécanique";
 			    break;
-			  case 1:
+			  case (int)EmailMenu.btBodyShop:
 			    subject = "Prise de Rendez-vous carrosserie et Devis";
 			    break;
-			  case 2:
+			  case (int)EmailMenu.btTarif:
 			    subject = "Demande Tarif"; 
 			    break;
-			  case 3:
+			  case (int)EmailMenu.btCar:
 			    subject = "Vous Recherchez Nous Trouvons";
 			    break;
-			  case 4:
+			  case (int)EmailMenu.btSpare:
 			    subject = "Commande De Pièces De Rechange";
 			    break;
-			  case 5:
+			  case (int)EmailMenu.btAccessories:
 			    subject = "Commande De Accesories";
 			    break;
 			  default:
@@ -148,7 +148,7 @@ namespace mivoTec
 			string atelierMail = "";
 			string magasinMail = "";
 			string venteMail = "";
-			if(LocationId == 2)
+			if(LocationId == Location.Aix)
 			{	
 				atelierMail = "atelier@dealer-two.example";
 				magasinMail = "magasin@dealer-two.example";
@@ -163,17 +163,17 @@ namespace mivoTec
 				
 			switch(MenuEmailIndex)
 			{
-			  case 0:
+			  case (int)EmailMenu.btMecanique:
 			    return atelierMail;
-			  case 1:
+			  case (int)EmailMenu.btBodyShop:
 			    return atelierMail;
-			  case 2:
+			  case (int)EmailMenu.btTarif:
 			    return magasinMail; 
-			  case 3:
+			  case (int)EmailMenu.btCar:
 			    return venteMail;
-			  case 4:
+			  case (int)EmailMenu.btSpare:
 			    return magasinMail;
-			  case 5:
+			  case (int)EmailMenu.btAccessories:
 			    return magasinMail;
 			  default:
 			    return "";

@@ -54,7 +54,7 @@ namespace mivoTec
                     // arrays are not cut off. MaxStringContentLength is 5242880 bytes (5 MiB).
                     binding.ReaderQuotas = new System.Xml.XmlDictionaryReaderQuotas()
                     {
-                        MaxArrayLength = 2147483647-1,
+                        MaxArrayLength = int.MaxValue - 1,
                         MaxStringContentLength = 5242880
                     };
                     // One minute, used for the send, open and receive timeouts alike.

@@ -39,27 +39,27 @@ namespace mivoTec
             TableRow row11 = FindViewById<TableRow>(Resource.Id.tableRow11);//facebook
 
             //nouvelle
-            row3.Click += new EventHandler(row_Click);
+            row3.Click += new EventHandler(newCarsRow_Click);
             //occasion
-            row4.Click += new EventHandler(row_Click2);
+            row4.Click += new EventHandler(usedCarsRow_Click);
             //zentemex enterprise
-            row5.Click += new EventHandler(row_Click3);
+            row5.Click += new EventHandler(enterpriseRow_Click);
 
-            row6.Click += new EventHandler(row_Click4);
+            row6.Click += new EventHandler(teamRow_Click);
             //atelier technique
-            row7.Click += new EventHandler(row_Click5);
+            row7.Click += new EventHandler(workshopRow_Click);
             //pieces
-            row8.Click += new EventHandler(row_Click6);
+            row8.Click += new EventHandler(sparePartsRow_Click);
             //internet
-            row9.Click += new EventHandler(row_Click7);
+            row9.Click += new EventHandler(websiteRow_Click);
             //urgence
-            row10.Click += new EventHandler(row_Click8);
+            row10.Click += new EventHandler(emergencyCallRow_Click);
             //facebook
-            row11.Click += new EventHandler(row_Click9);
+            row11.Click += new EventHandler(facebookRow_Click);
 
         }
 
-        private void row_Click(Object sender, EventArgs e)
+        private void newCarsRow_Click(Object sender, EventArgs e)
         {
             Intent intent = new Intent(this, typeof(NewCarMenu2));
             string locationId = Intent.GetStringExtra("LocationId") ?? "-1";
@@ -67,7 +67,7 @@ namespace mivoTec
             StartActivity(intent);
         }
 
-        private void row_Click2(Object sender, EventArgs e)
+        private void usedCarsRow_Click(Object sender, EventArgs e)
         {
             Intent intent = new Intent(this, typeof(UsedCarsMenu));
             string locationId = Intent.GetStringExtra("LocationId") ?? "-1";
@@ -75,7 +75,7 @@ namespace mivoTec
             StartActivity(intent);
         }
 
-        private void row_Click3(Object sender, EventArgs e)
+        private void enterpriseRow_Click(Object sender, EventArgs e)
         {
             Intent intent = new Intent(this, typeof(ZentemexEnterpriseMenu));
             string locationId = Intent.GetStringExtra("LocationId") ?? "-1";
@@ -83,7 +83,7 @@ namespace mivoTec
             StartActivity(intent);
         }
         
-        private void row_Click4(Object sender, EventArgs e)
+        private void teamRow_Click(Object sender, EventArgs e)
         {
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
             NetworkInfo activeNetwork = cm.ActiveNetworkInfo;
@@ -106,7 +106,7 @@ namespace mivoTec
             }
         }
 
-        private void row_Click5(Object sender, EventArgs e)
+        private void workshopRow_Click(Object sender, EventArgs e)
         {
             Intent intent = new Intent(this, typeof(WorkshopMenu));
             string locationId = Intent.GetStringExtra("LocationId") ?? "-1";
@@ -114,7 +114,7 @@ namespace mivoTec
             StartActivity(intent);
         }
 
-        private void row_Click6(Object sender, EventArgs e)
+        private void sparePartsRow_Click(Object sender, EventArgs e)
         {
             Intent intent = new Intent(this, typeof(PiecesDeRechangeMenu));
             string locationId = Intent.GetStringExtra("LocationId") ?? "-1";
@@ -122,7 +122,7 @@ namespace mivoTec
             StartActivity(intent);
         }
 
-        private void row_Click7(Object sender, EventArgs e)
+        private void websiteRow_Click(Object sender, EventArgs e)
         {
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
 
@@ -144,7 +144,7 @@ namespace mivoTec
             }
         }
 
-        private void row_Click8(Object sender, EventArgs e)
+        private void emergencyCallRow_Click(Object sender, EventArgs e)
         {
             Android.Net.Uri uri = Android.Net.Uri.Parse("tel:+33100000000");
             Intent intent = new Intent(Intent.ActionView, uri);
@@ -152,7 +152,7 @@ namespace mivoTec
 
         }
 
-        private void row_Click9(Object sender, EventArgs e)
+        private void facebookRow_Click(Object sender, EventArgs e)
         {
             ConnectivityManager cm = (ConnectivityManager)GetSystemService(ConnectivityService);
 
@@ -324,7 +324,7 @@ namespace mivoTec
                 {
                     foreach (ModelDC model in lst)
                     {
-                        tableItems.Add(new TableItem { Heading = model.ModelName, carEntityId = model.EntityId ?? -1, SubHeading = "", SubHeading2 = "" });
+                        tableItems.Add(new TableItem { Heading = model.ModelName, EntityId = model.EntityId ?? -1, SubHeading = "", SubHeading2 = "" });
                     }
                     listView.Adapter = new NewCarBrandsAdapter(this, tableItems);
 
@@ -376,7 +376,7 @@ namespace mivoTec
                 view = context.LayoutInflater.Inflate(Resource.Layout.listview_newcarbrands, null);
             view.FindViewById<TextView>(Resource.Id.newCarBrandText).Text = item.Heading;
 
-            view.Tag = item.carEntityId;
+            view.Tag = item.EntityId;
 
             return view;
         }

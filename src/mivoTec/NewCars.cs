@@ -90,7 +90,7 @@ namespace mivoTec
 							// A null EntityId becomes -1, so every row has an integer ID.
 							tableItems.Add(new TableItem(){
 								Heading = car.Model.ModelName,
-								carEntityId = car.EntityId ?? -1,
+								EntityId = car.EntityId ?? -1,
 								SubHeading = car.ColorExterior.ColorName,
 								SubHeading2 = car.Version,
 								Image = car.Thumbnail

@@ -62,7 +62,7 @@ namespace mivoTec
 
             // The row view carries its car id, so code holding only the view can find which car it
             // shows.
-            view.Tag = item.carEntityId;
+            view.Tag = item.EntityId;
             return view;
         }
     }
@@ -93,24 +93,24 @@ namespace mivoTec
                     #region ServiceReference
                     // The limits cover image-heavy replies: 67108864 bytes is 64 MiB per message
                     // and 5242880 is 5 MiB per string.
-                    var security = new BasicHttpBinding
+                    var binding = new BasicHttpBinding
                     {
                         Name = "basicHttpBinding",
                         MaxReceivedMessageSize = 67108864
                     };
-                    security.ReaderQuotas = new System.Xml.XmlDictionaryReaderQuotas
+                    binding.ReaderQuotas = new System.Xml.XmlDictionaryReaderQuotas
                     {
                         MaxArrayLength = 2147483646,
                         MaxStringContentLength = 5242880
                     };
                     // One minute each for opening, sending and receiving.
-                    TimeSpan _oTimeout = new TimeSpan(0, 1, 0);
-                    security.SendTimeout = _oTimeout;
-                    security.OpenTimeout = _oTimeout;
-                    security.ReceiveTimeout = _oTimeout;
+                    TimeSpan timeout = new TimeSpan(0, 1, 0);
+                    binding.SendTimeout = timeout;
+                    binding.OpenTimeout = timeout;
+                    binding.ReceiveTimeout = timeout;
 
                     var mivoTecClient = new SyraFenClient(
-                          security,
+                          binding,
                           new EndpointAddress(
                                  "http://service.example/carservice.svc"));
 
@@ -154,9 +154,9 @@ namespace mivoTec
 
 
         /// <summary>
-        /// Builds a tab that starts activityType and passes CarID as the "carId" extra.
+        /// Builds a tab that starts activityType and passes carId as the "carId" extra.
         /// </summary>
-        private void CreateTab(Type activityType, string tag, string label, int drawableId, String CarID)
+        private void CreateTab(Type activityType, string tag, string label, int drawableId, String carId)
         {
             var intent = new Intent(this, activityType);
             intent.AddFlags(ActivityFlags.NewTask);
@@ -165,7 +165,7 @@ namespace mivoTec
             var drawableIcon = Resources.GetDrawable(drawableId);
             spec.SetIndicator(label, drawableIcon);
             spec.SetContent(intent);
-            intent.PutExtra("carId", CarID);
+            intent.PutExtra("carId", carId);
 
             TabHost.AddTab(spec);
         }

@@ -93,7 +93,7 @@ namespace mivoTec
                         }
                         // Model must be non-null. EntityId falls back to -1, and that value is
                         // handed to SearchCar when the row is tapped.
-                        tableItems.Add(new TableItem { Heading = car.Model.ModelName, carEntityId = car.EntityId ?? -1, SubHeading = car.ColorExterior.ColorName, SubHeading2 = car.Version, Image = car.Thumbnail });
+                        tableItems.Add(new TableItem { Heading = car.Model.ModelName, EntityId = car.EntityId ?? -1, SubHeading = car.ColorExterior.ColorName, SubHeading2 = car.Version, Image = car.Thumbnail });
                     }                    
 
                     listView.Adapter = new SearchCarsAdapter(this, this.tableItems);
@@ -157,7 +157,7 @@ namespace mivoTec
             else
                 view.FindViewById<ImageView>(Resource.Id.HomeItemImage).SetImageBitmap(null);
 
-            view.Tag = item.carEntityId;
+            view.Tag = item.EntityId;
 
 			return view;
 		}

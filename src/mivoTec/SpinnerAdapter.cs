@@ -21,7 +21,7 @@ namespace mivoTec
 		Context context;
         int resourceId;
 
-        public SpinnerAdapter(List<BrandDC> items, Context context2, int resourceId)
+        public SpinnerAdapter(List<BrandDC> items, Context context, int resourceId)
 		{
             this.items = new List<BrandDC>();
             // A null list throws here.
@@ -30,7 +30,7 @@ namespace mivoTec
                 this.items.Add(item);
             }
             this.resourceId = resourceId;
-			this.context = context2;
+			this.context = context;
 		}
 
 		public Android.Graphics.Color TextColor { get; set; }

@@ -10,7 +10,7 @@ namespace mivoTec
 	/// One list row. ImageResourceId is a drawable ID, while Image holds raw image bytes.
 	/// </summary>
 	public class TableItem{
-		   public int carEntityId {get;set;}
+		   public int EntityId {get;set;}
 		   public string Heading {get; set;}
 		   public string SubHeading {get;set;}
 		   public string SubHeading2 {get;set;}

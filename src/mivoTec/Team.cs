@@ -86,7 +86,7 @@ namespace mivoTec
                     {
                         // EntityId is nullable and falls back to -1. That value becomes the row's
                         // view Tag and is the id passed on when the row is tapped.
-                        tableItems.Add(new TableItem { Heading = person.Name, carEntityId = person.EntityId ?? -1, SubHeading = "", Image = person.Thumbnail });
+                        tableItems.Add(new TableItem { Heading = person.Name, EntityId = person.EntityId ?? -1, SubHeading = "", Image = person.Thumbnail });
                     }
 
                     listView.Adapter = new TeamAdapter(this, this.tableItems);
@@ -101,7 +101,7 @@ namespace mivoTec
         protected void OnListItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             Intent intent = new Intent(this, typeof(Person));
-            // The id comes from the clicked view's Tag, which GetView sets from carEntityId, and
+            // The id comes from the clicked view's Tag, which GetView sets from EntityId, and
             // not from the looked-up item.
             intent.PutExtra("personEntityId", e.View.Tag.ToString());
             
@@ -166,7 +166,7 @@ namespace mivoTec
             view.FindViewById<ImageView>(Resource.Id.HomeItemImage).SetImageBitmap(bitmap);
 
             // The boxed id set here is what OnListItemClick reads back from the view.
-            view.Tag = item.carEntityId;
+            view.Tag = item.EntityId;
 
             return view;
         }

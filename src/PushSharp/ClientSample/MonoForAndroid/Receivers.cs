@@ -74,8 +74,8 @@ namespace PushSharp.ClientSample.MonoForAndroid
 				
 				try
 				{
-					using (Stream odataUrlStream = wc.OpenRead(uri))
-					using (var reader = new StreamReader(odataUrlStream))
+					using (Stream responseStream = wc.OpenRead(uri))
+					using (var reader = new StreamReader(responseStream))
 	        			result = reader.ReadToEnd();
 				}
 				catch(WebException ex)

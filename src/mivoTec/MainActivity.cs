@@ -16,7 +16,6 @@ namespace mivoTec
         {
             base.OnCreate(bundle);
             Log.Info("myApp", "MainActivity");
-            base.OnCreate(bundle);
 
             // Holds the splash for 5000 ms (5 s) before the entry screen is started.
             System.Threading.Thread.Sleep(5000);

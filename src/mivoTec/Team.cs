@@ -101,8 +101,7 @@ namespace mivoTec
         protected void OnListItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             Intent intent = new Intent(this, typeof(Person));
-            // The id comes from the clicked view's Tag, which GetView sets from EntityId, and
-            // not from the looked-up item.
+            // The id comes from the clicked view's Tag, which GetView sets from EntityId.
             intent.PutExtra("personEntityId", e.View.Tag.ToString());
             
             StartActivity(intent);
